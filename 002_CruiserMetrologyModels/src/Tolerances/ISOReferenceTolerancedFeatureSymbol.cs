@@ -1,0 +1,22 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Cruiser.Metrology.Models.Tolerances
+{
+	/// <summary>
+	/// None is the zero default.
+	/// </summary>
+	[JsonConverter( typeof( StringEnumConverter ) )]
+	public enum ISOReferenceTolerancedFeatureSymbol
+	{
+		None,
+		C,
+		CE,
+		CI,
+		G,
+		GE,
+		GI,
+		N,
+		X
+	}
+}

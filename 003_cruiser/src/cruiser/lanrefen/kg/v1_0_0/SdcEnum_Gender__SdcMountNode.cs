@@ -1,0 +1,18 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace cruiser.lanrefen.kg.v1_0_0
+{
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum SdcEnum_Gender__SdcMountNode
+    {
+        /// <summary>
+        /// There is no placeholder here, so the default value is Genderless.
+        /// </summary>
+        Genderless,
+        
+        Male,
+        
+        Female
+    }
+}

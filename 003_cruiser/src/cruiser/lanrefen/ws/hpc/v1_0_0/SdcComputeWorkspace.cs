@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json;
+using cruiser.generated;
+
+namespace cruiser.lanrefen.ws.hpc.v1_0_0
+{
+
+/// <summary>
+///	 HPCComputeWorkspace workspace
+/// </summary>
+[JsonObject]
+public class SdcComputeWorkspace : cruiser.lanrefen.ws.v1_0_0.SdcWorkspace
+{
+	/// <summary>
+	/// Runs keyed by string; the values are full run objects.
+	/// </summary>
+	[JsonProperty("runs")]
+	public Dictionary<string, SdcSimulationRun> Runs = new Dictionary<string, SdcSimulationRun>();
+
+	public SdcComputeWorkspace() : base()
+	{
+	}
+
+	public SdcComputeWorkspace(SdcComputeWorkspace source) : base(source)
+	{
+		// New dictionary but the same run objects, so a run changed through the copy also changes
+		// the source.
+		Runs = source.Runs.ToDictionary( entry => entry.Key, entry => entry.Value);
+	}	
+
+	public override object Clone() { return new SdcComputeWorkspace(this); }
+
+	protected override string SdcJsonType { get { return "cruiser.lanrefen.ws.hpc:ComputeWorkspace-1.0.0"; } }
+}
+}
