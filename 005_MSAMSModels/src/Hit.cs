@@ -1,3 +1,5 @@
+using AMShared.Models;
+
 namespace MSAMS.Models
 {
     /// <summary>
