@@ -2,8 +2,6 @@ using Internal.Schema.V1009.Exceptions;
 using Newtonsoft.Json;
 using cruiser.generated;
 using cruiser.lanrefen.vm.v1_0_0;
-using cruiser.lanrefen.vm.v1_0_0.arg;
-using cruiser.lanrefen.vm.v1_0_0.res;
 using cruiser.lanrefen.st.v1_0_0;
 using cruiser.lanrefen.prd.v1_0_0;
 using System;

@@ -4,8 +4,6 @@ using cruiser.generated;
 using System;
 using cruiser.lanrefen.prd.v1_0_0;
 using cruiser.lanrefen.vm.v1_0_0;
-using cruiser.lanrefen.vm.v1_0_0.arg;
-using cruiser.lanrefen.vm.v1_0_0.res;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
@@ -155,7 +153,7 @@ namespace Internal.Schema.V1009
                 string garageKey = SdcMagazine.GetGarageKey(garageNumber);
                 if (Instances.ContainsKey(garageKey))
                 {
-                    result[garageNumber] = Instances[garageKey].ToolAssemblyRef;
+                    result[garageNumber] = new ToolAssemblyRef(Instances[garageKey].Component);
                 }
             }
             return result;
@@ -172,7 +170,7 @@ namespace Internal.Schema.V1009
             {
                 string garageKey = SdcMagazine.GetGarageKey(garageNumber);
                 // Refs are compared as SdcRef so the base equality is used.
-                if (Instances.ContainsKey(garageKey) && (SdcRef)Instances[garageKey].ToolAssemblyRef == (SdcRef)toolAssemblyRef)
+                if (Instances.ContainsKey(garageKey) && (SdcRef)Instances[garageKey].Component == (SdcRef)toolAssemblyRef)
                 {
                     return garageNumber;
                 }

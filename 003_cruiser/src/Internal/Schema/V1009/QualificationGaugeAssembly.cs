@@ -5,8 +5,6 @@ using System;
 using System.Threading.Tasks;
 using cruiser.lanrefen.prd.v1_0_0;
 using cruiser.lanrefen.vm.v1_0_0;
-using cruiser.lanrefen.vm.v1_0_0.arg;
-using cruiser.lanrefen.vm.v1_0_0.res;
 
 namespace Internal.Schema.V1009
 {

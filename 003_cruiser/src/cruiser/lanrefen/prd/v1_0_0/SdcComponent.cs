@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using AutoMapper;
 
 namespace cruiser.lanrefen.prd.v1_0_0 
 {

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using AutoMapper;
 
 namespace cruiser.lanrefen.ws.v1_0_0 
 {

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 
 using System;
 
-using AutoMapper;
 
 namespace cruiser.lanrefen.ws.v1_0_0 
 {

@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using System;
 using System.ComponentModel;
 
-using AutoMapper;
 
 namespace cruiser.lanrefen.ws.v1_0_0 
 {

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 
 using System;
 
-using AutoMapper;
 
 namespace cruiser.lanrefen.ws.am.v1_0_0 
 {
