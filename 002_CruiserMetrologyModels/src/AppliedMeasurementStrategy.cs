@@ -1,4 +1,5 @@
 using AMShared.Models;
+using MSAMS.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;

@@ -1,4 +1,5 @@
 using AMShared.Models;
+using MSAMS.Models;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

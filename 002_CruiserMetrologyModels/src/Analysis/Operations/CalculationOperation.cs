@@ -1,5 +1,6 @@
 namespace Cruiser.Metrology.Models.Analysis.Operations
 {
+    using AMShared.Models;
     using MSAMS.Models;
     using Newtonsoft.Json;
     using System.Collections.Generic;
@@ -29,5 +30,13 @@ namespace Cruiser.Metrology.Models.Analysis.Operations
         [JsonRequired]
         [JsonProperty]
         public List<int> NodeIds = new List<int>();
+
+        /// <summary>
+        /// Like the other operations, reference ids are not reported; only NodeIds are.
+        /// </summary>
+        public override List<int> GetMetDocReferencIds()
+        {
+            return NodeIds;
+        }
     }
 }
