@@ -2,7 +2,7 @@
 namespace Lantezo.Schema.V1010
 {
     using System;
-    using lanrefen.generated;
+    using cruiser.generated;
     
     /// <summary>
     /// A Ref that refers to an instance of a Alignment.

@@ -3,8 +3,7 @@ namespace Lantezo.Schema.V1010
 {
     using System;
     using System.Linq;
-    using System.Validation;
-    using lanrefen.prd.v1_0_0;
+    using cruiser.lanrefen.prd.v1_0_0;
     using Newtonsoft.Json;
 
     public static class Converters

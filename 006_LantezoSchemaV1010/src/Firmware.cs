@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
-using lanrefen;
-using lanrefen.generated;
-using lanrefen.prd.v1_0_0;
-using lanrefen.ws.v1_0_0;
+using cruiser.lanrefen;
+using cruiser.generated;
+using cruiser.lanrefen.prd.v1_0_0;
+using cruiser.lanrefen.ws.v1_0_0;
 using Newtonsoft.Json;
 
 namespace Lantezo.Schema.V1010

@@ -2,7 +2,7 @@
 namespace Lantezo.Schema.V1010
 {
     using System;
-    using lanrefen.prd.v1_0_0;
+    using cruiser.lanrefen.prd.v1_0_0;
     using Newtonsoft.Json;
 
     /// <summary>

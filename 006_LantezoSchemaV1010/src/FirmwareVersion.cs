@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
-using lanrefen.generated;
-using lanrefen.prd.v1_0_0;
+using cruiser.generated;
+using cruiser.lanrefen.prd.v1_0_0;
 using Newtonsoft.Json;
 
 namespace Lantezo.Schema.V1010

@@ -1,11 +1,9 @@
 using System.Collections.Generic;
-using lanrefen;
-using lanrefen.fse.v1_0_0;
-using lanrefen.generated;
-using lanrefen.kg.v1_0_0;
-using lanrefen.prd.v1_0_0;
-using lanrefen.prd.v1_0_0.core;
-using lanrefen.ws.v1_0_0;
+using cruiser.lanrefen;
+using cruiser.generated;
+using cruiser.lanrefen.kg.v1_0_0;
+using cruiser.lanrefen.prd.v1_0_0;
+using cruiser.lanrefen.ws.v1_0_0;
 using Newtonsoft.Json;
 
 namespace Lantezo.Schema.V1010

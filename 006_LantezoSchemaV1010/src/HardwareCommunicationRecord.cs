@@ -8,7 +8,7 @@ namespace Lantezo.Schema.V1010
     /// <summary>
     /// Raw traffic log for a machine. Data is kept as given and Direction tells which way it went.
     /// </summary>
-    public class HardwareCommunicationRecord : lanrefen.generated.SdcBase, lanrefen.generated.IRefable
+    public class HardwareCommunicationRecord : cruiser.generated.SdcBase, cruiser.generated.IRefable
     {
         public MachineAssemblyRef MachineAssemblyRef { get; set; }
         public string Transport { get; set; }
@@ -23,7 +23,7 @@ namespace Lantezo.Schema.V1010
         public HardwareCommunicationRecordRef HardwareCommunicationRecordRef { get; set; } = new HardwareCommunicationRecordRef();
 
         [JsonIgnore]
-        public lanrefen.generated.SdcRef Ref => HardwareCommunicationRecordRef;
+        public cruiser.generated.SdcRef Ref => HardwareCommunicationRecordRef;
 
         /// <inheritdoc/>
         protected override string SdcJsonType => "Lantezo.Schema.V1010.HardwareCommunicationRecord";

@@ -2,7 +2,6 @@
 namespace Lantezo.Schema.V1010
 {
     using System;
-    using System.Validation;
     using Newtonsoft.Json;
     
     /// <summary>

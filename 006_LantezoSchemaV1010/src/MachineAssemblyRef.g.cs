@@ -1,8 +1,8 @@
 namespace Lantezo.Schema.V1010
 {
     using System;
-    using lanrefen.generated;
-    using lanrefen.prd.v1_0_0;
+    using cruiser.generated;
+    using cruiser.lanrefen.prd.v1_0_0;
     
     /// <summary>
     /// A Ref that refers to an instance of a MachineAssembly.

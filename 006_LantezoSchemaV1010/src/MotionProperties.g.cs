@@ -2,11 +2,10 @@
 namespace Lantezo.Schema.V1010
 {
     using System;
-    using System.Validation;
-    using lanrefen.generated;
-    using lanrefen.vm.v1_0_0;
-    using lanrefen.mt.v1_0_0;
-    using lanrefen.prd.v1_0_0;
+    using cruiser.generated;
+    using cruiser.lanrefen.vm.v1_0_0;
+    using cruiser.lanrefen.mt.v1_0_0;
+    using cruiser.lanrefen.prd.v1_0_0;
     using Newtonsoft.Json;
 
     /// <summary>

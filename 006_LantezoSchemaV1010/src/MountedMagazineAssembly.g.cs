@@ -2,9 +2,8 @@
 namespace Lantezo.Schema.V1010
 {
     using System;
-    using System.Validation;
-    using lanrefen.mt.v1_0_0;
-    using lanrefen.prd.v1_0_0;
+    using cruiser.lanrefen.mt.v1_0_0;
+    using cruiser.lanrefen.prd.v1_0_0;
     using Newtonsoft.Json;
     
     /// <summary>
@@ -31,7 +30,7 @@ namespace Lantezo.Schema.V1010
         public MagazineAssemblyRef MagazineAssemblyRef { get; set; }
         
         public override Object Clone() => new MountedMagazineAssembly(this);
-        public override Boolean Equals(Object obj) => base.Equals(obj);
+        public override Boolean Equals(Object obj) => Equals(obj as MountedMagazineAssembly);
 
         public Boolean Equals(MountedMagazineAssembly other)
         {

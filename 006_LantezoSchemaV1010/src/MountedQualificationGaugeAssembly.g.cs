@@ -2,9 +2,8 @@
 namespace Lantezo.Schema.V1010
 {
     using System;
-    using System.Validation;
-    using lanrefen.mt.v1_0_0;
-    using lanrefen.prd.v1_0_0;
+    using cruiser.lanrefen.mt.v1_0_0;
+    using cruiser.lanrefen.prd.v1_0_0;
     using Newtonsoft.Json;
     
     /// <summary>

@@ -3,7 +3,6 @@ namespace Lantezo.Schema.V1010
 {
     using System;
     using System.Collections.Generic;
-    using System.Validation;
     using Newtonsoft.Json;
     
     /// <summary>
@@ -25,7 +24,7 @@ namespace Lantezo.Schema.V1010
         /// <summary>
         /// Tool End in the Tool Assembly that generated the pose. Promoted for convenience.
         /// </summary>
-        public lanrefen.vm.v1_0_0.SdcToolComponentEnd SdcToolComponentEnd;
+        public cruiser.lanrefen.vm.v1_0_0.SdcToolComponentEnd SdcToolComponentEnd;
     
         /// <summary>
         /// Sensor generating the pose (e.g. "LMS")
@@ -35,12 +34,12 @@ namespace Lantezo.Schema.V1010
         /// <summary>
         /// Vector from origin to this Pose in Assembly Space
         /// </summary>
-        public lanrefen.mt.v1_0_0.SdcVector3 ShankVector;
+        public cruiser.lanrefen.mt.v1_0_0.SdcVector3 ShankVector;
     
         /// <summary>
         /// Nominal location of this Pose with respect to the probe Tip (meters)
         /// </summary>
-        public lanrefen.mt.v1_0_0.SdcVector3 NominalOffset;
+        public cruiser.lanrefen.mt.v1_0_0.SdcVector3 NominalOffset;
     
         /// <summary>
         /// Whether this Pose has been calibrated

@@ -3,7 +3,6 @@ namespace Lantezo.Schema.V1010
 {
     using System.Collections.Generic;
     using System.Linq;
-    using System.Validation;
 
     public class PrimaryConfiguration
     {

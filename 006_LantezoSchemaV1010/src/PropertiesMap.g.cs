@@ -3,7 +3,6 @@ namespace Lantezo.Schema.V1010
 {
     using System;
     using System.Collections.Generic;
-    using System.Validation;
     
     /// <summary>
     /// An abstraction used to specify a set of parameters and associated metadata

@@ -1,7 +1,7 @@
 // Generated file; do not modify
 using System;
 using Newtonsoft.Json.Linq;
-using lanrefen.mt.v1_0_0;
+using cruiser.lanrefen.mt.v1_0_0;
 
 namespace Lantezo.Schema.V1010
 {

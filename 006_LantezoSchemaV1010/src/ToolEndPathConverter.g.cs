@@ -2,7 +2,7 @@
 using System;
 using System.Reflection;
 using Newtonsoft.Json.Linq;
-using lanrefen.vm.v1_0_0;
+using cruiser.lanrefen.vm.v1_0_0;
 
 namespace Lantezo.Schema.V1010
 {

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using lanrefen.generated;
-using lanrefen.prd.v1_0_0.core;
+using cruiser.generated;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
@@ -80,7 +79,7 @@ namespace Lantezo.Schema.V1010
                 item.Remove(_containedPropertyName);
 
                 // Move all the properties in the contained object to the outer object structure
-                foreach (var t in children)
+                foreach (var t in children.Properties())
                 {
                     // Adding a child whose name already exists on the outer object throws.
                     // Contained and container property names must not overlap.
@@ -123,7 +122,7 @@ namespace Lantezo.Schema.V1010
             while (reader.TokenType == JsonToken.PropertyName)
             {
                 // Get the name of the data entry
-                var propertyName = reader.ReadAsString();
+                var propertyName = (string)reader.Value; reader.Read();
         
                 // Deserialize the data of the column
                 var value = serializer.Deserialize(reader);
@@ -147,6 +146,9 @@ namespace Lantezo.Schema.V1010
                 }
                 else
                     contained_property.SetValue(contained, value);
+
+                // Move past the value to the next property name or the closing '}'
+                reader.Read();
             }
 
             // Return the container with the results

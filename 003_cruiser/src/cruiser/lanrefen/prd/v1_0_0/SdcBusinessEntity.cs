@@ -35,6 +35,14 @@ namespace cruiser.lanrefen.prd.v1_0_0
 		public SdcBusinessEntity(SdcBusinessEntity source) : base(source)
 		{
 		}
+
+		protected override String SdcJsonType
+		{
+			get
+			{
+				return "cruiser.lanrefen.prd:BusinessEntity-1.0.0";
+			}
+		}
 	}
 
 	/// <summary>
