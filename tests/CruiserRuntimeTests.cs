@@ -97,6 +97,12 @@ namespace Tests
             Assert.Equal(authoring.Modifications, authoringCopy.Modifications);
             Assert.NotSame(authoring.Modifications, authoringCopy.Modifications);
 
+            var point = new cruiser.lanrefen.mg.v1_0_0.SdcPoint();
+            point.Point.X = 4;
+            var pointCopy = (cruiser.lanrefen.mg.v1_0_0.SdcPoint)point.Clone();
+            Assert.Equal(point.Point.Data, pointCopy.Point.Data);
+            Assert.NotSame(point.Point.Data, pointCopy.Point.Data);
+
             var modification = new SdcModificationInformation();
             var modificationCopy = (SdcModificationInformation)modification.Clone();
             Assert.NotSame(modification.Timestamp, modificationCopy.Timestamp);
