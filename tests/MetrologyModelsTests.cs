@@ -8,6 +8,7 @@ using Cruiser.Metrology.Models.Analysis;
 using Cruiser.Metrology.Models.Analysis.Operations;
 using Cruiser.Metrology.Models.Extensions;
 using Cruiser.Metrology.Models.Tolerances;
+using Cruiser.Metrology.Models.Tolerances.Results;
 using MSAMS.Models;
 using Newtonsoft.Json;
 using Xunit;
@@ -31,6 +32,15 @@ namespace Tests
                 {
                     new ASMESizeTolerance { Id = 8, NominalSize = 10, UpperLimit = 0.1, LowerLimit = -0.1, ShapeSymbol = ToleranceZoneShapeSymbol.Diameter, TolerancedFeatureIds = { 4 } },
                     new ISOSizeTolerance { Id = 9, NominalSize = 20, ShapeSymbol = ISOToleranceZoneShapeSymbol.SphericalDiameter, TolerancedFeatureIds = { 5 } },
+                    new ASMEFeatureControlFrame
+                    {
+                        Id = 14, Symbol = ToleranceSymbol.Position, TolerancedFeatureIds = { 5 },
+                        ToleranceDatumPair = new ASMEToleranceDatumSectionPair
+                        {
+                            ToleranceSection = new ASMEToleranceSection { Tolerance = 0.2 },
+                            DatumReferenceCells = new List<ASMEDatumReferenceCell> { new ASMEDatumReferenceCell { DatumIds = { 7 }, CustomizedDegreeOfFreedoms = new List<DegreeOfFreedom> { DegreeOfFreedom.X, DegreeOfFreedom.U } } },
+                        },
+                    },
                 },
                 Strategies = { new AppliedMeasurementStrategy { Id = 10, FeatureId = 4, StrategyId = Guid.NewGuid(), SensorType = SensorType.Touch } },
             };
@@ -64,12 +74,35 @@ namespace Tests
             Assert.Equal("A", Assert.IsType<ASMEDatum>(Assert.Single(back.MetDoc.Datums)).Name);
             Assert.Equal(ToleranceZoneShapeSymbol.Diameter, Assert.IsType<ASMESizeTolerance>(back.MetDoc.Tolerances[0]).ShapeSymbol);
             Assert.Equal(20, Assert.IsType<ISOSizeTolerance>(back.MetDoc.Tolerances[1]).NominalSize);
+            Assert.Contains("\"CustomizedDegreeOfFreedoms\":[\"X\",\"U\"]", json);
+            var cell = Assert.Single(Assert.IsType<ASMEFeatureControlFrame>(back.MetDoc.Tolerances[2]).ToleranceDatumPair.DatumReferenceCells);
+            Assert.Equal(new[] { DegreeOfFreedom.X, DegreeOfFreedom.U }, cell.CustomizedDegreeOfFreedoms);
+            Assert.Equal(new[] { 7 }, cell.DatumIds);
             Assert.Equal(analysis.MetDoc.Strategies[0].StrategyId, Assert.Single(back.MetDoc.Strategies).StrategyId);
             Assert.Equal(analysis.Operations.Select(o => o.GetType()), back.Operations.Select(o => o.GetType()));
             Assert.Equal(analysis.Operations.Select(o => o.Id), back.Operations.Select(o => o.Id));
             Assert.Equal("calc", ((CalculationOperation)back.Operations[0]).CalculationId);
             Assert.Equal(new[] { 8, 9 }, ((SimultaneousOperation)back.Operations[5]).MetDocReferenceIds);
             Assert.Equal(analysis.PrcId, back.PrcId);
+
+            var results = new AnalysisResultsDocument
+            {
+                ExecutionId = Guid.NewGuid(),
+                AnalysisId = Guid.NewGuid(),
+                AsmeSizeToleranceResults = new List<ASMESizeToleranceResult> { new ASMESizeToleranceResult { InTolerance = true, MeasuredSize = 10.05, FeatureId = 4, LocalSizes = { 10.01, 10.09 } } },
+                AsmeRequestErrors = new List<ASMERequestError> { new ASMERequestError { ErrorCode = ASMEGdtErrorCode.NullDataProvider, DatumError = (7, "no fit") } },
+            };
+            json = JsonConvert.SerializeObject(results);
+            var backResults = JsonConvert.DeserializeObject<AnalysisResultsDocument>(json);
+
+            Assert.Equal((results.ExecutionId, results.AnalysisId), (backResults.ExecutionId, backResults.AnalysisId));
+            var size = Assert.Single(backResults.AsmeSizeToleranceResults);
+            Assert.Equal((true, 10.05, 4), (size.InTolerance, size.MeasuredSize, size.FeatureId));
+            Assert.Equal(new[] { 10.01, 10.09 }, size.LocalSizes);
+            var error = Assert.Single(backResults.AsmeRequestErrors);
+            Assert.Equal((ASMEGdtErrorCode.NullDataProvider, (7, "no fit")), (error.ErrorCode, error.DatumError));
+            Assert.Null(backResults.IsoSizeToleranceResults);
+            Assert.DoesNotContain("IsoSizeToleranceResults", json);
         }
 
         [Fact]

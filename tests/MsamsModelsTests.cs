@@ -40,6 +40,13 @@ namespace Tests
                 ["list"] = new JArray(1L, "two"),
             };
             Assert.True(JToken.DeepEquals(token, RoundTrip(token)));
+
+            var legacy = Guid.NewGuid();
+            var stored = new BsonDocument("legacy", new BsonBinaryData(legacy, GuidRepresentation.CSharpLegacy)).ToBson();
+            using var reader = new BsonBinaryReader(new MemoryStream(stored));
+            reader.ReadBsonType();
+            var read = new BsonJTokenSerializer().Deserialize(BsonDeserializationContext.CreateRoot(reader));
+            Assert.Equal(legacy, read["legacy"].Value<Guid>());
         }
 
         [Fact]

@@ -20,11 +20,10 @@ namespace Cruiser.Metrology.Models.Tolerances
         public double? SpecifiedBoundary { get; set; }
         
         /// <summary>
-        /// The StringEnumConverter on the list property applies to each element, so the degrees of
+        /// The StringEnumConverter applies to each element of the list, so the degrees of
         /// freedom are written as names.
         /// </summary>
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-        [JsonConverter(typeof(StringEnumConverter))]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, ItemConverterType = typeof(StringEnumConverter))]
         public List<DegreeOfFreedom> CustomizedDegreeOfFreedoms { get; set; }
 
         [JsonRequired]
