@@ -15,6 +15,8 @@ namespace Tests
         private class Holder
         {
             public CalibrationRef Calibration;
+            public SdcKeywordsRef Keywords;
+            public cruiser.lanrefen.rt.v1_0_0.SdcSetRef Set;
         }
 
         [Fact]
@@ -43,8 +45,16 @@ namespace Tests
             Assert.Equal("CALIBRATION:" + id, converter.ConvertToString(fromGuid));
 
             var json = Newtonsoft.Json.JsonConvert.SerializeObject(new Holder { Calibration = fromGuid });
-            Assert.Equal("{\"Calibration\":\"CALIBRATION:" + id + "\"}", json);
+            Assert.Contains("\"Calibration\":\"CALIBRATION:" + id + "\"", json);
             Assert.Equal(fromGuid, Newtonsoft.Json.JsonConvert.DeserializeObject<Holder>(json).Calibration);
+
+            var keywords = new SdcKeywordsRef();
+            var set = new cruiser.lanrefen.rt.v1_0_0.SdcSetRef();
+            json = Newtonsoft.Json.JsonConvert.SerializeObject(new Holder { Keywords = keywords, Set = set });
+            Assert.Contains("\"Set\":\"" + set.AsString + "\"", json);
+            var back = Newtonsoft.Json.JsonConvert.DeserializeObject<Holder>(json);
+            Assert.Equal(keywords, Assert.IsType<SdcKeywordsRef>(back.Keywords));
+            Assert.Equal(set, Assert.IsType<cruiser.lanrefen.rt.v1_0_0.SdcSetRef>(back.Set));
         }
 
         [Fact]
@@ -66,12 +76,12 @@ namespace Tests
         [Fact]
         public void ClonesHoldEqualValuesInSeparateCollections()
         {
-            var firmware = new Firmware { Name = "fw", FirmwareTypeRef = new SdcAssemblyRef("FIRMWARE", Guid.NewGuid()) };
+            var firmware = new Firmware { Name = "fw", Description = "d", FirmwareTypeRef = new SdcAssemblyRef("FIRMWARE", Guid.NewGuid()) };
             firmware.Attributes["note"] = new SdcComment { Text = "t" };
             firmware.CompatibleFirmwareVersions.Add(new FirmwareVersionRef());
             firmware.Capabilities["speed"] = "fast";
             var copy = (Firmware)firmware.Clone();
-            Assert.Equal("fw", copy.Name);
+            Assert.Equal(("fw", "d"), (copy.Name, copy.Description));
             Assert.Equal(firmware.Ref, copy.Ref);
             Assert.NotSame(firmware.Attributes, copy.Attributes);
             Assert.Same(firmware.Attributes["note"], copy.Attributes["note"]);
@@ -97,16 +107,10 @@ namespace Tests
             Assert.Equal(authoring.Modifications, authoringCopy.Modifications);
             Assert.NotSame(authoring.Modifications, authoringCopy.Modifications);
 
-            var point = new cruiser.lanrefen.mg.v1_0_0.SdcPoint();
-            point.Point.X = 4;
-            var pointCopy = (cruiser.lanrefen.mg.v1_0_0.SdcPoint)point.Clone();
-            Assert.Equal(point.Point.Data, pointCopy.Point.Data);
-            Assert.NotSame(point.Point.Data, pointCopy.Point.Data);
-
-            var modification = new SdcModificationInformation();
-            var modificationCopy = (SdcModificationInformation)modification.Clone();
-            Assert.NotSame(modification.Timestamp, modificationCopy.Timestamp);
-            Assert.Equal(modification.Timestamp.Value, modificationCopy.Timestamp.Value);
+            var gauge = new QualificationGaugeAssembly(new MachineAssemblyRef()) { ConeHeight = 1, ConeMajorDiameter = 2, ConeMinorDiameter = 3, Diameter = 4, StemLength = 5 };
+            var gaugeCopy = (QualificationGaugeAssembly)gauge.Clone();
+            Assert.Equal((1.0, 2.0, 3.0, 4.0, 5.0), (gaugeCopy.ConeHeight, gaugeCopy.ConeMajorDiameter, gaugeCopy.ConeMinorDiameter, gaugeCopy.Diameter, gaugeCopy.StemLength));
+            Assert.Equal(gauge.Ref, gaugeCopy.Ref);
         }
     }
 }

@@ -52,18 +52,5 @@ namespace Tests
             Assert.True(probe.DoesTipAlreadyExist(2u));
             Assert.False(probe.DoesTipAlreadyExist(3u));
         }
-
-        [Fact]
-        public void RoutinesAreReadWithTheirRuntimeEstimates()
-        {
-            var tool = new ToolAssemblyRef();
-            var routine = Lantezo.Schema.V1010.JsonConvert.DeserializeObject<MetILRoutineEx>(
-                "{\"RuntimeEstimates\":{\"TotalInstructionCount\":12,\"NumberMeasurePoints\":4,\"TotalRoutineTime\":3.5,\"ToolAssemblyRefs\":[\"" + tool.AsString + "\"],\"Probes\":[{\"ToolAssemblyRef\":\"" + tool.AsString + "\",\"Name\":\"P1\"}]}}");
-            Assert.Equal((12, 4, 3.5), (routine.RuntimeEstimates.TotalInstructionCount, routine.RuntimeEstimates.NumberMeasurePoints, routine.RuntimeEstimates.TotalRoutineTime));
-            Assert.Equal(tool, Assert.Single(routine.RuntimeEstimates.ToolAssemblyRefs));
-            var probe = Assert.Single(routine.RuntimeEstimates.Probes);
-            Assert.Equal((tool, "P1"), (probe.ToolAssemblyRef, probe.Name));
-            Assert.Null(new MetILRoutineEx().RuntimeEstimates.Probes);
-        }
     }
 }

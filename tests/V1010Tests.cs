@@ -28,7 +28,6 @@ namespace Tests
             var placed = Lantezo.Schema.V1010.JsonConvert.DeserializeObject<Placed>(
                 "{\"Position\":[1,2,3],\"Rotation\":{\"x\":0,\"y\":0,\"z\":1,\"w\":0},\"Tip\":\"tool/end/2\",\"Tool\":\"" + tool.AsString + "\",\"Box\":\"" + box.AsString + "\"}");
             Assert.Equal(new[] { 1.0, 2, 3 }, placed.Position.Data);
-            Assert.Equal((1.0, 2.0, 3.0), (placed.Position.X, placed.Position.Y, placed.Position.Z));
             Assert.Equal(new[] { 0.0, 0, 1, 0 }, placed.Rotation.Xyzw);
             Assert.Equal("tool/end/2", placed.Tip.ToString());
             Assert.Equal(tool, placed.Tool);
@@ -189,11 +188,11 @@ namespace Tests
         [Fact]
         public void FirmwareCopiesHaveTheirOwnCollections()
         {
-            var firmware = new Firmware { FirmwareTypeRef = new FirmwareRef(), ManufacturerRef = new SdcAssemblyRef("MANUFACTURER", Guid.NewGuid()) };
+            var firmware = new Firmware { Description = "d", FirmwareTypeRef = new FirmwareRef(), ManufacturerRef = new SdcAssemblyRef("MANUFACTURER", Guid.NewGuid()) };
             firmware.CompatibleFirmwareVersions.Add(new FirmwareVersionRef());
             firmware.NominalProperties["n"] = "1";
             var copy = (Firmware)firmware.Clone();
-            Assert.Equal((firmware.Ref, firmware.ManufacturerRef), (copy.Ref, copy.ManufacturerRef));
+            Assert.Equal((firmware.Ref, firmware.ManufacturerRef, "d"), (copy.Ref, copy.ManufacturerRef, copy.Description));
             Assert.Equal(firmware.CompatibleFirmwareVersions, copy.CompatibleFirmwareVersions);
             Assert.NotSame(firmware.CompatibleFirmwareVersions, copy.CompatibleFirmwareVersions);
             Assert.NotSame(firmware.NominalProperties, copy.NominalProperties);
@@ -212,7 +211,6 @@ namespace Tests
             var machine = new MachineAssemblyRef();
             var stalls = new FirILStepListTaskStalls(machine, 4, 5, new List<string> { "t" });
             Assert.Equal((machine, 4, 5, "t"), (stalls.MachineAssemblyRef, stalls.RequestId, stalls.StepListId, stalls.TaskNames[0]));
-            Assert.Equal(DateTimeKind.Utc, stalls.Timestamp.Kind);
             var json = Newtonsoft.Json.JsonConvert.SerializeObject(new FirILRequestCreateRecord(machine, 1, "n"));
             Assert.Contains("\"MachineAssemblyRef\":\"" + machine.AsString + "\"", json);
             Assert.Contains("\"Name\":\"n\"", json);

@@ -1,4 +1,4 @@
-// Entities that the V1010 refs name, in their plainest form.
+// The V1010 machine, tool, magazine, gauge and fixture assemblies, the controller and the alignment.
 namespace Lantezo.Schema.V1010
 {
     using System;
@@ -6,6 +6,9 @@ namespace Lantezo.Schema.V1010
     using cruiser.lanrefen.prd.v1_0_0;
     using Newtonsoft.Json;
 
+    /// <summary>
+    /// A machine assembly, stored under its own ref.
+    /// </summary>
     public class MachineAssembly : HardwareAssembly, IRefable
     {
         [JsonProperty("_id")]
@@ -26,6 +29,9 @@ namespace Lantezo.Schema.V1010
         protected override string SdcJsonType => "Lantezo.Schema.V1010.MachineAssembly";
     }
 
+    /// <summary>
+    /// A tool assembly, stored under its own ref.
+    /// </summary>
     public class ToolAssembly : HardwareAssembly, IRefable
     {
         [JsonProperty("_id")]
@@ -46,6 +52,9 @@ namespace Lantezo.Schema.V1010
         protected override string SdcJsonType => "Lantezo.Schema.V1010.ToolAssembly";
     }
 
+    /// <summary>
+    /// A magazine assembly, stored under its own ref.
+    /// </summary>
     public class MagazineAssembly : HardwareAssembly, IRefable
     {
         [JsonProperty("_id")]
@@ -66,6 +75,9 @@ namespace Lantezo.Schema.V1010
         protected override string SdcJsonType => "Lantezo.Schema.V1010.MagazineAssembly";
     }
 
+    /// <summary>
+    /// A qualification gauge assembly, stored under its own ref.
+    /// </summary>
     public class QualificationGaugeAssembly : HardwareAssembly, IRefable
     {
         [JsonProperty("_id")]
@@ -86,6 +98,9 @@ namespace Lantezo.Schema.V1010
         protected override string SdcJsonType => "Lantezo.Schema.V1010.QualificationGaugeAssembly";
     }
 
+    /// <summary>
+    /// A fixture assembly, stored under its own ref.
+    /// </summary>
     public class FixtureAssembly : HardwareAssembly, IRefable
     {
         [JsonProperty("_id")]
@@ -106,6 +121,9 @@ namespace Lantezo.Schema.V1010
         protected override string SdcJsonType => "Lantezo.Schema.V1010.FixtureAssembly";
     }
 
+    /// <summary>
+    /// A machine controller, stored under its own ref.
+    /// </summary>
     public class Controller : SdcComponent, IRefable
     {
         [JsonProperty("_id")]
@@ -126,6 +144,9 @@ namespace Lantezo.Schema.V1010
         protected override string SdcJsonType => "Lantezo.Schema.V1010.Controller";
     }
 
+    /// <summary>
+    /// An alignment, stored under its own ref.
+    /// </summary>
     public class Alignment : SdcBase, IRefable
     {
         [JsonProperty("_id")]

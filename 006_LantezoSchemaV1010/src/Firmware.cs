@@ -54,8 +54,7 @@ namespace Lantezo.Schema.V1010
         public Firmware(Firmware other) : base(other)
         {
             // The copy constructor takes the references as they are but builds new list and
-            // dictionary instances. Description is not assigned here, so it is copied only if the
-            // base copy constructor does so.
+            // dictionary instances.
             FirmwareTypeRef = other.FirmwareTypeRef;
             ManufacturerRef = other.ManufacturerRef;
             // ToList makes a new list of the same references. This throws if the other object's
@@ -63,6 +62,7 @@ namespace Lantezo.Schema.V1010
             CompatibleFirmwareVersions = other.CompatibleFirmwareVersions.ToList();
             Capabilities = other.Capabilities.ToDictionary(entry => entry.Key, entry => entry.Value);
             NominalProperties = other.NominalProperties.ToDictionary(entry => entry.Key, entry => entry.Value);
+            Description = other.Description;
         }
 
         /// <summary>

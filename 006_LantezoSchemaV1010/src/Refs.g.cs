@@ -1,4 +1,4 @@
-// Refs of the V1010 schema, in the pattern of FixtureAssemblyRef and AlignmentRef.
+// Refs to the V1010 tool, magazine and gauge assemblies, communication records and log entries.
 namespace Lantezo.Schema.V1010
 {
     using System;
@@ -68,9 +68,9 @@ namespace Lantezo.Schema.V1010
 
         public static readonly HardwareCommunicationRecordRef Empty = new HardwareCommunicationRecordRef(Guid.Empty.ToString());
 
-        public HardwareCommunicationRecordRef() : base("HARDWARECOMMUNICATIONRECORD", Guid.NewGuid()) {}
-        public HardwareCommunicationRecordRef(Guid value) : base("HARDWARECOMMUNICATIONRECORD", value) {}
-        public HardwareCommunicationRecordRef(string value) : base(value.Contains(":") ? value : "HARDWARECOMMUNICATIONRECORD:" + value) {}
+        public HardwareCommunicationRecordRef() : base("COMM", Guid.NewGuid()) {}
+        public HardwareCommunicationRecordRef(Guid value) : base("COMM", value) {}
+        public HardwareCommunicationRecordRef(string value) : base(value.Contains(":") ? value : "COMM:" + value) {}
         public HardwareCommunicationRecordRef(SdcRef value) : base(value) {}
     }
 
@@ -84,9 +84,9 @@ namespace Lantezo.Schema.V1010
 
         public static readonly LogDatabaseEntryRef Empty = new LogDatabaseEntryRef(Guid.Empty.ToString());
 
-        public LogDatabaseEntryRef() : base("LOGDATABASEENTRY", Guid.NewGuid()) {}
-        public LogDatabaseEntryRef(Guid value) : base("LOGDATABASEENTRY", value) {}
-        public LogDatabaseEntryRef(string value) : base(value.Contains(":") ? value : "LOGDATABASEENTRY:" + value) {}
+        public LogDatabaseEntryRef() : base("LOG", Guid.NewGuid()) {}
+        public LogDatabaseEntryRef(Guid value) : base("LOG", value) {}
+        public LogDatabaseEntryRef(string value) : base(value.Contains(":") ? value : "LOG:" + value) {}
         public LogDatabaseEntryRef(SdcRef value) : base(value) {}
     }
 }

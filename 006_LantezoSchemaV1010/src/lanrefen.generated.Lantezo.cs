@@ -122,7 +122,8 @@ namespace Lantezo.Schema.V1010
             while (reader.TokenType == JsonToken.PropertyName)
             {
                 // Get the name of the data entry
-                var propertyName = (string)reader.Value; reader.Read();
+                var propertyName = (string)reader.Value;
+                reader.Read();
         
                 // Deserialize the data of the column
                 var value = serializer.Deserialize(reader);

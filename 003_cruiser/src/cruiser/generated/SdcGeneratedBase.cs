@@ -28,6 +28,14 @@ namespace cruiser.generated
     /// </summary>
     internal class RefTypeConverter<T> : System.ComponentModel.TypeConverter
     {
+        private readonly Type _type;
+
+        // The component model passes in the type being converted, which may derive from T.
+        public RefTypeConverter(Type type)
+        {
+            _type = type;
+        }
+
         public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, Type sourceType)
         {
             return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
@@ -42,9 +50,9 @@ namespace cruiser.generated
                 return base.ConvertFrom(context, culture, value);
             }
 
-            // Requires T to have a public constructor taking one string; without it CreateInstance
-            // throws at run time.
-            return Activator.CreateInstance(typeof(T), new object[] { s });
+            // Requires the type to have a public constructor taking one string; without it
+            // CreateInstance throws at run time.
+            return Activator.CreateInstance(_type, new object[] { s });
         }
 
         public override Object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, Object value, Type destinationType)

@@ -6,6 +6,7 @@ namespace cruiser.generated
     /// Base of every typed reference: the referred object's type name and id, held as one string
     /// "TYPE:guid". Two references are equal when their strings are, whatever their classes.
     /// </summary>
+    [System.ComponentModel.TypeConverter(typeof(RefTypeConverter<SdcRef>))]
     public class SdcRef : IEquatable<SdcRef>
     {
         public static SdcRef Empty = new SdcRef(Guid.Empty.ToString());

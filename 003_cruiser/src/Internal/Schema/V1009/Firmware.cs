@@ -29,6 +29,7 @@ namespace Internal.Schema.V1009
       // string comparison.
       Capabilities = other.Capabilities.ToDictionary(entry => entry.Key, entry => entry.Value);
       NominalProperties = other.NominalProperties.ToDictionary(entry => entry.Key, entry => entry.Value);
+      Description = other.Description;
     }
     public string Description { get; set; }
     [JsonIgnore]

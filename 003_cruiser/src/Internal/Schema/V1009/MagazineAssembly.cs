@@ -93,6 +93,7 @@ namespace Internal.Schema.V1009
         {
             this.MagazineAssemblyRef = other.MagazineAssemblyRef;
             this.MachineAssemblyRef = other.MachineAssemblyRef;
+            this.LastModifiedTimestamp = other.LastModifiedTimestamp;
         }
 
         public override object Clone() => new MagazineAssembly(this);

@@ -98,6 +98,12 @@ namespace Internal.Schema.V1009
         {
             this.QualificationGaugeAssemblyRef = other.QualificationGaugeAssemblyRef;
             this.MachineAssemblyRef = other.MachineAssemblyRef;
+            this.LastModifiedTimestamp = other.LastModifiedTimestamp;
+            this.ConeHeight = other.ConeHeight;
+            this.ConeMajorDiameter = other.ConeMajorDiameter;
+            this.ConeMinorDiameter = other.ConeMinorDiameter;
+            this.Diameter = other.Diameter;
+            this.StemLength = other.StemLength;
         }
 
         public override object Clone() => new QualificationGaugeAssembly(this);

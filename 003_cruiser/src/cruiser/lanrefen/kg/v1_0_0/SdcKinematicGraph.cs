@@ -1,14 +1,12 @@
 using Newtonsoft.Json;
 
 using System;
-using System.ComponentModel;
 
 namespace cruiser.lanrefen.kg.v1_0_0 
 {
 	/// <summary>
 	/// Reference to a kinematic graph.
 	/// </summary>
-	[TypeConverter(typeof(cruiser.generated.RefTypeConverter<SdcKinematicGraphRef>))]
 	public class SdcKinematicGraphRef : cruiser.lanrefen.prd.v1_0_0.SdcBusinessEntityRef
 	{
 		public SdcKinematicGraphRef(String source) : base(source) {}

@@ -1,9 +1,7 @@
 using System;
-using System.ComponentModel;
 
 namespace cruiser.lanrefen.prd.v1_0_0 
 {
-	[TypeConverter(typeof(cruiser.generated.RefTypeConverter<SdcBusinessEntityAbstractRef>))]
 	public class SdcBusinessEntityAbstractRef : cruiser.generated.SdcRef
 	{
 		public SdcBusinessEntityAbstractRef(String source) : base(source) {}
@@ -13,7 +11,6 @@ namespace cruiser.lanrefen.prd.v1_0_0
 		public SdcBusinessEntityAbstractRef(cruiser.generated.SdcRef source) : base(source) {}
 	}
 
-	[TypeConverter(typeof(cruiser.generated.RefTypeConverter<SdcBusinessEntityRef>))]
 	public class SdcBusinessEntityRef : SdcBusinessEntityAbstractRef
 	{
 		public SdcBusinessEntityRef(String source) : base(source) {}
@@ -23,7 +20,6 @@ namespace cruiser.lanrefen.prd.v1_0_0
 		public SdcBusinessEntityRef(cruiser.generated.SdcRef source) : base(source) {}
 	}
 
-	[TypeConverter(typeof(cruiser.generated.RefTypeConverter<SdcComponentRef>))]
 	public class SdcComponentRef : cruiser.generated.SdcRef
 	{
 		public SdcComponentRef(String source) : base(source) {}

@@ -3,7 +3,6 @@ using Internal.Schema.V1009.Exceptions;
 using Newtonsoft.Json;
 
 using System;
-using System.ComponentModel;
 using System.Threading.Tasks;
 
 namespace cruiser.lanrefen.vm.v1_0_0 
@@ -48,7 +47,6 @@ namespace cruiser.lanrefen.vm.v1_0_0
 		}
 	}
 
-	[TypeConverter(typeof(cruiser.generated.RefTypeConverter<SdcMagazineRef>))]
 	public class SdcMagazineRef : cruiser.lanrefen.prd.v1_0_0.SdcComponentRef
 	{
 		/// <summary>
@@ -76,7 +74,6 @@ namespace cruiser.lanrefen.vm.v1_0_0
 		public SdcMagazineRef(System.Guid source) : base("MAGAZINE", source) {}
 	}
 
-	[TypeConverter(typeof(cruiser.generated.RefTypeConverter<SdcQualificationGaugeRef>))]
 	public class SdcQualificationGaugeRef : cruiser.lanrefen.prd.v1_0_0.SdcComponentRef
 	{
 		public SdcQualificationGaugeRef(String source) : base(source) {}
@@ -90,7 +87,6 @@ namespace cruiser.lanrefen.vm.v1_0_0
 		public SdcQualificationGaugeRef(System.Guid source) : base("QUALIFICATIONGAUGE", source) {}
 	}
 
-	[TypeConverter(typeof(cruiser.generated.RefTypeConverter<SdcFixtureRef>))]
 	public class SdcFixtureRef : cruiser.lanrefen.prd.v1_0_0.SdcComponentRef
 	{
 		public SdcFixtureRef(String source) : base(source) {}
