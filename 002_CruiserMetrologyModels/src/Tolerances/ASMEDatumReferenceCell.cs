@@ -20,7 +20,7 @@ namespace Cruiser.Metrology.Models.Tolerances
         public double? SpecifiedBoundary { get; set; }
         
         /// <summary>
-        /// The StringEnumConverter applies to each element of the list, so the degrees of
+        /// The StringEnumConverter on the list property applies to each element, so the degrees of
         /// freedom are written as names.
         /// </summary>
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore, ItemConverterType = typeof(StringEnumConverter))]
