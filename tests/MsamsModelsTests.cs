@@ -14,12 +14,13 @@ namespace Tests
         private static JToken RoundTrip(JToken token)
         {
             var serializer = new BsonJTokenSerializer();
-            var document = new BsonDocument();
-            using (var writer = new BsonDocumentWriter(document))
+            var stream = new MemoryStream();
+            using (var writer = new BsonBinaryWriter(stream))
             {
                 serializer.Serialize(BsonSerializationContext.CreateRoot(writer), token);
             }
-            using var reader = new BsonDocumentReader(document);
+            stream.Position = 0;
+            using var reader = new BsonBinaryReader(stream);
             reader.ReadBsonType();
             return serializer.Deserialize(BsonDeserializationContext.CreateRoot(reader));
         }

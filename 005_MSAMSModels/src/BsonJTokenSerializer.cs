@@ -39,6 +39,7 @@ namespace MSAMS.Models
                         // Both legacy and standard UUID subtypes come back as a Guid JValue, so
                         // Guid tokens keep their type.
                         case BsonBinarySubType.UuidLegacy:
+                            return new JValue(data.ToGuid(GuidRepresentation.CSharpLegacy));
                         case BsonBinarySubType.UuidStandard:
                             return new JValue(data.AsGuid);
                         default:
