@@ -114,6 +114,11 @@ namespace Tests
             Assert.Throws<JsonSerializationException>(() => JsonConvert.DeserializeObject<AnalysisDocument>("{\"Operations\":[]}"));
             var recall = JsonConvert.DeserializeObject<RecallAlignment>("{\"Id\":1,\"StorageId\":\"r\"}");
             Assert.Equal("r", recall.StorageId);
+            var indicator = new ISOAuxiliaryFeatureIndicator { DatumCell = new ISOAuxiliaryIndicatorDatumCell { DatumIndicator = new ISOSimpleDatumIndicator { DatumId = 7 } } };
+            var json = JsonConvert.SerializeObject(indicator);
+            Assert.Contains("\"OrientationType\":null", json);
+            Assert.Null(JsonConvert.DeserializeObject<ISOAuxiliaryFeatureIndicator>(json).OrientationType);
+            Assert.Throws<JsonSerializationException>(() => JsonConvert.DeserializeObject<ISOAuxiliaryFeatureIndicator>(json.Replace("\"OrientationType\":null,", "")));
         }
 
         [Fact]
@@ -129,6 +134,7 @@ namespace Tests
                 'point': { 'X': 1, 'Y': 1, 'Z': 1 },
                 'vector': { 'I': 0, 'J': 1, 'K': 0 },
                 'integers': [ 1, 2 ], 'reals': [ 1.5, 2 ], 'guids': [ '" + guid + @"' ], 'names': [ 'a', 'b' ],
+                'mixed': [ 1, 2.5 ], 'objects': [ { 'a': 1 } ], 'nested': [ [ 1 ] ], 'guidAndName': [ '" + guid + @"', 'abc' ],
                 'id': '" + guid + @"', 'other': { 'unknown': true }, 'count': 3 } }";
             var strategy = JsonConvert.DeserializeObject<AppliedMeasurementStrategy>(json);
             Assert.Equal((1, 2, guid, SensorType.Touch), (strategy.Id, strategy.FeatureId, strategy.StrategyId, strategy.SensorType));
@@ -144,6 +150,10 @@ namespace Tests
             Assert.Equal(new[] { 1.5, 2 }, parameters["reals"]);
             Assert.Equal(new[] { guid }, parameters["guids"]);
             Assert.Equal(new[] { "a", "b" }, parameters["names"]);
+            Assert.Equal(new[] { 1, 2.5 }, parameters["mixed"]);
+            Assert.IsType<Newtonsoft.Json.Linq.JArray>(parameters["objects"]);
+            Assert.IsType<Newtonsoft.Json.Linq.JArray>(parameters["nested"]);
+            Assert.Equal(new[] { guid.ToString(), "abc" }, parameters["guidAndName"]);
             Assert.Equal(guid, parameters["id"]);
             Assert.IsType<Newtonsoft.Json.Linq.JObject>(parameters["other"]);
             Assert.Equal(3L, parameters["count"]);

@@ -111,22 +111,26 @@ namespace Cruiser.Metrology.Models
                         res = Newtonsoft.Json.JsonConvert.DeserializeObject<Vector3[]>(array.ToString());
                     else if (array.HasValues)
                     {
-                        // The element type comes only from the first element. For example [1, 2.5]
-                        // is read as long[] and fails on 2.5, and [1.5, 2] becomes double[].
+                        // The element type comes from the first element, except that an integer
+                        // array with a fraction in it, [1, 2.5], is read as double[] like [1.5, 2].
                         switch (array.First.Type)
                         {
                             case JTokenType.Integer:
+                                if (array.Any(t => t.Type == JTokenType.Float))
+                                    goto case JTokenType.Float;
                                 res = Newtonsoft.Json.JsonConvert.DeserializeObject<long[]>(array.ToString());
                                 break;
                             case JTokenType.Float:
                                 res = Newtonsoft.Json.JsonConvert.DeserializeObject<double[]>(array.ToString());
                                 break;
+                            case JTokenType.Object:
+                            case JTokenType.Array:
+                                // Objects that match no schema and nested arrays keep their JArray form.
+                                break;
                             default:
-                                // Only the first string is checked for being a Guid, so ["<guid>",
-                                // "abc"] throws while deserializing to Guid[]. A null first
-                                // element makes Value<string> return null, and the array falls to
-                                // string[].
-                                if (Guid.TryParse(array.First.Value<string>(), out Guid _))
+                                // Guid[] only when every element is a Guid, so ["<guid>", "abc"] and
+                                // arrays with a null element fall to string[].
+                                if (array.All(t => Guid.TryParse(t.ToString(), out Guid _)))
                                     res = Newtonsoft.Json.JsonConvert.DeserializeObject<Guid[]>(array.ToString());
                                 else
                                     res = Newtonsoft.Json.JsonConvert.DeserializeObject<string[]>(array.ToString());

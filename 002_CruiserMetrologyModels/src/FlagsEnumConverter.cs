@@ -33,7 +33,7 @@ namespace Cruiser.Metrology.Models
                 {
                     var enumString = reader.Value.ToString();
                     // Names are matched ignoring case. An unknown name makes Enum.Parse throw.
-                    var actualValue = (int)Enum.Parse(objectType, enumString, ignoreCase: true);
+                    var actualValue = Convert.ToInt32(Enum.Parse(objectType, enumString, ignoreCase: true));
                     finalValue |= actualValue;
                     reader.Read();
                 }

@@ -3,14 +3,14 @@ using Newtonsoft.Json;
 namespace Cruiser.Metrology.Models.Tolerances
 {
     /// <summary>
-    /// Auxiliary plane indicator; the [JsonRequired] on the nullable OrientationType means the key
+    /// Auxiliary plane indicator; Required.AllowNull on the nullable OrientationType means the key
     /// must appear even if its value is null.
     /// </summary>
     public class ISOAuxiliaryFeatureIndicator
     {
         [JsonRequired]
         public ISOAuxiliaryFeatureIndicatorType AuxiliaryFeatureType { get; set; }
-        [JsonRequired]
+        [JsonProperty(Required = Required.AllowNull)]
         public ISOFeatureOrientationType? OrientationType { get; set; }
         [JsonRequired]
         public ISOAuxiliaryIndicatorDatumCell DatumCell { get; set; }
