@@ -2,7 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using cruiser.generated;
+using cruiser.lanrefen.mat.v1_0_0;
 using cruiser.lanrefen.prd.v1_0_0;
+using cruiser.lanrefen.rt.v1_0_0;
+using cruiser.lanrefen.uq.v1_0_0;
 using cruiser.lanrefen.ws.v1_0_0;
 using Internal.Schema.V1009;
 using Internal.Schema.V1009.Exceptions;
@@ -76,7 +79,7 @@ namespace Tests
         [Fact]
         public void ClonesHoldEqualValuesInSeparateCollections()
         {
-            var firmware = new Firmware { Name = "fw", Description = "d", FirmwareTypeRef = new SdcAssemblyRef("FIRMWARE", Guid.NewGuid()) };
+            var firmware = new Firmware { Name = "fw", Description = "d", FirmwareTypeRef = new FirmwareRef() };
             firmware.Attributes["note"] = new SdcComment { Text = "t" };
             firmware.CompatibleFirmwareVersions.Add(new FirmwareVersionRef());
             firmware.Capabilities["speed"] = "fast";
@@ -90,7 +93,7 @@ namespace Tests
             Assert.NotSame(firmware.Capabilities, copy.Capabilities);
             Assert.Equal("fast", copy.Capabilities["speed"]);
 
-            var version = new FirmwareVersion { FirmwareVersionRef = new SdcAssemblyRef("FIRMWAREVERSION", Guid.NewGuid()) };
+            var version = new FirmwareVersion { FirmwareVersionRef = new FirmwareVersionRef() };
             version.NominalProperties["v"] = "1";
             var versionCopy = (FirmwareVersion)version.Clone();
             Assert.Equal(version.Ref, versionCopy.Ref);
@@ -111,6 +114,26 @@ namespace Tests
             var gaugeCopy = (QualificationGaugeAssembly)gauge.Clone();
             Assert.Equal((1.0, 2.0, 3.0, 4.0, 5.0), (gaugeCopy.ConeHeight, gaugeCopy.ConeMajorDiameter, gaugeCopy.ConeMinorDiameter, gaugeCopy.Diameter, gaugeCopy.StemLength));
             Assert.Equal(gauge.Ref, gaugeCopy.Ref);
+
+            var material = new SdcMaterial { Name = "steel" };
+            material.Properties["density"] = new SdcPropertyData { Label = "rho" };
+            material.Classification["grade"] = new SdcDataPoint { Label = "a" };
+            var materials = new SdcMaterials();
+            materials.Materials["m"] = material;
+            var materialsCopy = (SdcMaterials)materials.Clone();
+            materialsCopy.Materials["m"].Name = "copy";
+            materialsCopy.Materials["m"].Properties["density"].Label = "copy";
+            materialsCopy.Materials["m"].Classification["grade"].Label = "copy";
+            Assert.Equal(("steel", "rho", "a"), (material.Name, material.Properties["density"].Label, material.Classification["grade"].Label));
+
+            var set = new SdcSet();
+            set.Subsets["s"] = new SdcSet { Name = "sub" };
+            var setCopy = (SdcSet)set.Clone();
+            setCopy.Subsets["s"].Name = "copy";
+            Assert.Equal("sub", set.Subsets["s"].Name);
+
+            var system = Newtonsoft.Json.JsonConvert.DeserializeObject<SdcUnitSystem>("{\"name\":\"SI\"}");
+            Assert.Equal(SdcUnitSystemRef.Empty, system.Inherits);
         }
     }
 }

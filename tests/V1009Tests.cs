@@ -113,7 +113,9 @@ namespace Tests
             var version = Guid.NewGuid();
             var firmware = Internal.Schema.V1009.JsonConvert.DeserializeObject<Firmware>(
                 "{\"_id\":\"FIRMWARE:" + id + "\",\"name\":\"fw\",\"CompatibleFirmwareVersions\":[\"" + version + "\"],\"Capabilities\":{\"a\":\"b\"}}");
-            Assert.Equal(new FirmwareRef(id), firmware.Ref);
+            Assert.Equal(new FirmwareRef(id), Assert.IsType<FirmwareRef>(firmware.FirmwareTypeRef));
+            var versionRecord = Internal.Schema.V1009.JsonConvert.DeserializeObject<FirmwareVersion>("{\"_id\":\"FIRMWAREVERSION:" + id + "\"}");
+            Assert.Equal(new FirmwareVersionRef(id), Assert.IsType<FirmwareVersionRef>(versionRecord.FirmwareVersionRef));
             Assert.Equal("fw", firmware.Name);
             Assert.Equal(new FirmwareVersionRef(version), Assert.Single(firmware.CompatibleFirmwareVersions));
             Assert.Equal("b", firmware.Capabilities["a"]);

@@ -9,7 +9,7 @@ namespace Internal.Schema.V1009
   public class Firmware : SdcComponent, IRefable
   {
     [JsonProperty("_id")]
-    public SdcAssemblyRef FirmwareTypeRef;
+    public FirmwareRef FirmwareTypeRef;
     [JsonProperty("manufacturerReference")]
     public SdcAssemblyRef ManufacturerRef;
     public List<FirmwareVersionRef> CompatibleFirmwareVersions { get; set; } = new();

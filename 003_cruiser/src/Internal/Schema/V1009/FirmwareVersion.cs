@@ -9,7 +9,7 @@ namespace Internal.Schema.V1009
   public class FirmwareVersion : SdcComponent, IRefable
   {
     [JsonProperty("_id")]
-    public SdcAssemblyRef FirmwareVersionRef;
+    public FirmwareVersionRef FirmwareVersionRef;
     public Dictionary<string, string> Capabilities { get; set; } = new();
     public Dictionary<string, string> NominalProperties { get; set; } = new();
     public FirmwareVersion() { }

@@ -71,9 +71,7 @@ namespace cruiser.lanrefen.v1_0_0
             Product = (cruiser.lanrefen.prd.v1_0_0.SdcProduct)source.Product.Clone();
             Materials = (cruiser.lanrefen.mat.v1_0_0.SdcMaterials)source.Materials.Clone();
             Test = (cruiser.lanrefen.tst.v1_0_0.SdcTestPlan)source.Test.Clone();
-            // Workspaces is the exception: the dictionary is new but the SdcWorkspace objects are
-            // shared with the source.
-            Workspaces = source.Workspaces.ToDictionary(entry => entry.Key, entry => entry.Value);
+            Workspaces = source.Workspaces.ToDictionary(entry => entry.Key, entry => (SdcWorkspace)entry.Value.Clone());
         }
         public virtual Object Clone()
         {

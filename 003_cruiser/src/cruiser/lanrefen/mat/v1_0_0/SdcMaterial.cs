@@ -49,12 +49,10 @@ namespace cruiser.lanrefen.mat.v1_0_0
 			// ToList gives the copy its own list, so adding or removing tags on one leaves the
 			// other unchanged.
 			Tags = source.Tags.ToList();
-			// Only the dictionary is new; each SdcDataPoint value is the same instance in both
-			// copies.
-			Classification = source.Classification.ToDictionary(entry => entry.Key, entry => entry.Value);
-			// The property data entries are shared with the source, not cloned, so changing a
-			// value's fields shows in both.
-			Properties = source.Properties.ToDictionary(entry => entry.Key, entry => entry.Value);
+			// Each SdcDataPoint value and property data entry is cloned, so changing one in the copy
+			// leaves the source unchanged.
+			Classification = source.Classification.ToDictionary(entry => entry.Key, entry => (SdcDataPoint)entry.Value.Clone());
+			Properties = source.Properties.ToDictionary(entry => entry.Key, entry => (cruiser.lanrefen.mat.v1_0_0.SdcPropertyData)entry.Value.Clone());
 		}
 	
 		/// <summary>

@@ -23,9 +23,8 @@ namespace cruiser.lanrefen.mat.v1_0_0
 		public SdcMaterials(SdcMaterials source)
 		: base(source)
 		{
-			// The dictionary is new but each SdcMaterial is shared with the source; removing a key
-			// affects only the copy.
-			Materials = source.Materials.ToDictionary(entry => entry.Key, entry => entry.Value);
+			// The dictionary is new and each SdcMaterial is cloned, so the copy is independent.
+			Materials = source.Materials.ToDictionary(entry => entry.Key, entry => (cruiser.lanrefen.mat.v1_0_0.SdcMaterial)entry.Value.Clone());
 		}
 	
 		public virtual object Clone()

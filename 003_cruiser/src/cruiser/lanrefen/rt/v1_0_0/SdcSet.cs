@@ -35,7 +35,7 @@ namespace cruiser.lanrefen.rt.v1_0_0
                 ? (SdcIndexAbstract)source.Index.Clone()
                 : null;
             Subsets = source.Subsets
-                .ToDictionary(entry => entry.Key, entry => entry.Value);
+                .ToDictionary(entry => entry.Key, entry => (SdcSetBase)entry.Value.Clone());
         }
 
         /// <summary>

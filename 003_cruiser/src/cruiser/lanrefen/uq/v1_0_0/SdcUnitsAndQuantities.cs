@@ -214,7 +214,7 @@ namespace cruiser.lanrefen.uq.v1_0_0
 		///  Parent unit system
 		/// </summary>
 		[JsonProperty ("inherits")]
-		public SdcUnitSystemRef								Inherits = new SdcUnitSystemRef();
+		public SdcUnitSystemRef								Inherits = SdcUnitSystemRef.Empty;
 
 		/// <summary>
 		///  Use case or application domain (e.g. USCustomaryMass is a category of UnitSystem)
@@ -235,8 +235,8 @@ namespace cruiser.lanrefen.uq.v1_0_0
 		public string										Notes = "";
 
 		/// <summary>
-		/// Inherits starts as a ref with a freshly generated GUID, not SdcUnitSystemRef.Empty. A
-		/// new unit system therefore names a parent id that matches no system until it is set.
+		/// Inherits starts as SdcUnitSystemRef.Empty: a new unit system names no parent until it is
+		/// set.
 		/// </summary>
 		public
 		SdcUnitSystem

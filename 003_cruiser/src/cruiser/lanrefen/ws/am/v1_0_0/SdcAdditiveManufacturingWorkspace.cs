@@ -49,9 +49,7 @@ public class SdcAdditiveManufacturingWorkspace : cruiser.lanrefen.ws.v1_0_0.SdcW
       BuildResults = (SdcBuildResults)source.BuildResults.Clone();
       // The dictionary is new, but its values are the same reference objects as in the source.
       Manifests = source.Manifests.ToDictionary(entry => entry.Key, entry => entry.Value);
-      // Values are not cloned, so a simulation result edited through the copy also changes the
-      // source.
-      Results = source.Results.ToDictionary(entry => entry.Key, entry => entry.Value);
+      Results = source.Results.ToDictionary(entry => entry.Key, entry => (SdcSimulationResults)entry.Value.Clone());
    }
 
    // SdcNode Overrides

@@ -36,10 +36,11 @@ public abstract class SdcMachine : SdcBusinessEntity, IRefable
    { }
 
    /// <summary>
-   /// The reference property is not copied, so a copy keeps its own newly generated id.
+   /// The copy takes over the source's reference, so it keeps the source's identity.
    /// </summary>
    public SdcMachine(SdcMachine source) : base(source) 
    {
+      SdcMachineRef = source.SdcMachineRef;
       Manufacturer = source.Manufacturer;
       Model = source.Model;
       Id = source.Id;

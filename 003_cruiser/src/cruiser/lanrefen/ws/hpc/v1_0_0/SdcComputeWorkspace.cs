@@ -24,9 +24,8 @@ public class SdcComputeWorkspace : cruiser.lanrefen.ws.v1_0_0.SdcWorkspace
 
 	public SdcComputeWorkspace(SdcComputeWorkspace source) : base(source)
 	{
-		// New dictionary but the same run objects, so a run changed through the copy also changes
-		// the source.
-		Runs = source.Runs.ToDictionary( entry => entry.Key, entry => entry.Value);
+		// Each run is cloned, so a run changed through the copy leaves the source unchanged.
+		Runs = source.Runs.ToDictionary( entry => entry.Key, entry => (SdcSimulationRun)entry.Value.Clone());
 	}	
 
 	public override object Clone() { return new SdcComputeWorkspace(this); }
