@@ -39,6 +39,8 @@ namespace Tests
             Assert.Equal(new[] { 1.0, 2, 3, 4 }, Lantezo.Schema.V1010.JsonConvert.DeserializeObject<Placed>("{\"Rotation\":{\"xyzw\":[1,2,3,4]}}").Rotation.Xyzw);
             Assert.Throws<InvalidDataException>(() => Lantezo.Schema.V1010.JsonConvert.DeserializeObject<Placed>("{\"Position\":[1,2]}"));
             Assert.Throws<InvalidDataException>(() => Lantezo.Schema.V1010.JsonConvert.DeserializeObject<Placed>("{\"Tip\":3}"));
+            var empty = Lantezo.Schema.V1010.JsonConvert.DeserializeObject<Placed>("{\"Position\":null,\"Rotation\":null,\"Tip\":null}");
+            Assert.Equal((null, null, null), (empty.Position, empty.Rotation, empty.Tip));
 
             var settings = new JsonSerializerSettings { ContractResolver = new CustomContractResolver() };
             var json = Newtonsoft.Json.JsonConvert.SerializeObject(placed, settings);
@@ -58,7 +60,7 @@ namespace Tests
 
         public class Container : IData
         {
-            public long A { get; set; }
+            public int A { get; set; }
             public Data Inner { get; set; } = new Data();
             [JsonIgnore]
             public string B { get => Inner.B; set => Inner.B = value; }
@@ -106,11 +108,16 @@ namespace Tests
             Assert.Equal("{\"Data\":{\"A\":1,\"B\":\"b\"},\"After\":5}", written);
             var read = Newtonsoft.Json.JsonConvert.DeserializeObject<Holder>(written);
             var container = Assert.IsType<Container>(read.Data);
-            Assert.Equal((1L, "b", 5L), (container.A, container.Inner.B, read.After));
+            Assert.Equal((1, "b", 5L), (container.A, container.Inner.B, read.After));
 
             var alias = new AliasConverter<Square, BigSquare>();
             Assert.Equal(4, Assert.IsType<BigSquare>(Newtonsoft.Json.JsonConvert.DeserializeObject<Tile>("{\"Square\":{\"Size\":4}}", alias).Square).Size);
-            Assert.Throws<InvalidDataException>(() => Newtonsoft.Json.JsonConvert.SerializeObject(new Tile { Square = new Square() }, alias));
+            Assert.Equal("{\"Square\":{\"Size\":2}}", Newtonsoft.Json.JsonConvert.SerializeObject(new Tile { Square = new Square { Size = 2 } }, alias));
+            var flattener = new ContainerConverter<Data, Container>("Inner");
+            written = Newtonsoft.Json.JsonConvert.SerializeObject(new Container { A = 2, Inner = new Data { B = "c" } }, flattener);
+            Assert.Equal("{\"A\":2,\"B\":\"c\"}", written);
+            container = Newtonsoft.Json.JsonConvert.DeserializeObject<Container>(written, flattener);
+            Assert.Equal((2, "c"), (container.A, container.Inner.B));
 
             var drawing = Newtonsoft.Json.JsonConvert.DeserializeObject<Drawing>("{\"Shape\":{\"Size\":3}}");
             Assert.Equal(3, Assert.IsType<Square>(drawing.Shape).Size);

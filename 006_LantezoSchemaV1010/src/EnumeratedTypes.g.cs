@@ -41,7 +41,7 @@ namespace Lantezo.Schema.V1010
         public static String lowerCamelCaseToSnakeCase(this String camelCase)
         {
             if(camelCase is null) throw new ArgumentNullException(nameof(camelCase));
-            if(camelCase.Length < 2)
+            if(camelCase.Length < 2 || camelCase.All(value => value == '_'))
             {
                 return camelCase.ToLowerInvariant();
             }

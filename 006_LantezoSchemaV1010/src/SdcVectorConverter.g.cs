@@ -66,7 +66,7 @@ namespace Lantezo.Schema.V1010
             switch(token.Type)
             {
                 case JTokenType.Null:
-                    return new SdcVector3();
+                    return null;
                 case JTokenType.Object:
                 {
                     var value = Activator.CreateInstance(objectType);

@@ -25,6 +25,7 @@ namespace Lantezo.Schema.V1010
 
         public override Object ReadJson(Newtonsoft.Json.JsonReader reader, Type objectType, Object existingValue, Newtonsoft.Json.JsonSerializer serializer)
         {
+            if(reader.TokenType == Newtonsoft.Json.JsonToken.Null) return null;
             if(reader.TokenType != Newtonsoft.Json.JsonToken.String) throw new System.IO.InvalidDataException("ToolEndPath must be represented as a string");
             var constructor = objectType.GetConstructor(new[] { typeof(String) }) ?? throw new System.IO.InvalidDataException($"Type {objectType.Name} does not have a constructor that takes a string");
             var value = reader.Value as String;

@@ -20,8 +20,10 @@ namespace Lantezo.Schema.V1010
     internal class AliasConverter<TOriginalType, TDestinationType> : JsonConverter
     {
         /// <summary>
-        /// Only converts when reading; if this converter were ever asked to write, it would throw.
+        /// Only converts when reading: CanWrite is false, so values are written as they are.
         /// </summary>
+        public override bool CanWrite => false;
+
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
             throw new InvalidDataException("This writer should not kick in when writing, only when reading");
@@ -41,8 +43,8 @@ namespace Lantezo.Schema.V1010
     }
 
     /// <summary>
-    /// Serializes TContained as one flat JSON object: the properties of the contained object are
-    /// lifted into the outer object, and reading rebuilds the nesting. For example,
+    /// Serializes TContainer as one flat JSON object: the properties of its contained TContained
+    /// object are lifted into the outer object, and reading rebuilds the nesting. For example,
     /// {"A":1,"Inner":{"B":2}} is written as {"A":1,"B":2}.
     /// </summary>
     public class ContainerConverter<TContained, TContainer>
@@ -126,7 +128,7 @@ namespace Lantezo.Schema.V1010
                 reader.Read();
         
                 // Deserialize the data of the column
-                var value = serializer.Deserialize(reader);
+                var value = JToken.ReadFrom(reader);
         
                 // Find any matching property
                 var contained_property = containedProperties.FirstOrDefault(property => property.Name == propertyName);
@@ -135,18 +137,17 @@ namespace Lantezo.Schema.V1010
                 if (contained_property == null)
                 {
                     // Keys are matched by exact C# property name, so a JsonProperty rename is not
-                    // honored here, and values are assigned as deserialized with no type
-                    // conversion.
+                    // honored here. Values are converted to the property's type.
                     var container_property = containerProperties.FirstOrDefault(property => property.Name == propertyName);
 
                     // Check outer property for unknowns
                     if (container_property == null)
                         Console.WriteLine("Ignoring property " + propertyName);
                     else                            
-                        container_property.SetValue(container, value);
+                        container_property.SetValue(container, value.ToObject(container_property.PropertyType, serializer));
                 }
                 else
-                    contained_property.SetValue(contained, value);
+                    contained_property.SetValue(contained, value.ToObject(contained_property.PropertyType, serializer));
 
                 // Move past the value to the next property name or the closing '}'
                 reader.Read();
@@ -157,11 +158,11 @@ namespace Lantezo.Schema.V1010
         }
 
         /// <summary>
-        /// Applies only to the contained type; the container itself serializes normally.
+        /// Applies to the container type, which is what this converter reads and writes.
         /// </summary>
         public override bool CanConvert(Type objectType)
         {
-            return objectType == typeof(TContained);
+            return objectType == typeof(TContainer);
         }
     }
 
