@@ -62,7 +62,7 @@ namespace Cruiser.Metrology.Models
             JObject jObject = JObject.Load(reader);
             var properties = jObject.Properties().ToList();
 
-            var applied = new AppliedMeasurementStrategy
+            return new AppliedMeasurementStrategy
             {
                 FeatureId = (int)properties.Find(p => string.Equals(p.Name, "FeatureId", StringComparison.InvariantCultureIgnoreCase)).Value,
                 SurfaceSetId = (int?)properties.FirstOrDefault(p => string.Equals(p.Name, "SurfaceSetId", StringComparison.InvariantCultureIgnoreCase))?.Value,
@@ -74,8 +74,6 @@ namespace Cruiser.Metrology.Models
                 SensorType = properties.Find(p => string.Equals(p.Name, "SensorType", StringComparison.InvariantCultureIgnoreCase))?.Value?
                 .ToObject<SensorType>(new JsonSerializer { Converters = { new StringEnumConverter() } }) ?? default(SensorType)
             };
-
-            return applied;
         }
 
         /// <summary>
@@ -92,9 +90,9 @@ namespace Cruiser.Metrology.Models
 
             // A plain round trip gives nested values as JArray or JObject and scalars as
             // primitives, which is what the type tests below depend on.
-            var excludeKeys = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, object>>(jObject.ToString());
+            var rawParameters = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, object>>(jObject.ToString());
 
-            foreach (var param in excludeKeys)
+            foreach (var param in rawParameters)
             {
                 object res = null;
 
@@ -159,12 +157,12 @@ namespace Cruiser.Metrology.Models
                     fixedParams.Add(param.Key, res);
             }
 
-            // Replacement happens after the loop, because changing excludeKeys while enumerating
+            // Replacement happens after the loop, because changing rawParameters while enumerating
             // it would throw.
             foreach (var p in fixedParams)
-                excludeKeys[p.Key] = p.Value;
+                rawParameters[p.Key] = p.Value;
 
-            return excludeKeys;
+            return rawParameters;
         }
 
         public override bool CanWrite => false;
