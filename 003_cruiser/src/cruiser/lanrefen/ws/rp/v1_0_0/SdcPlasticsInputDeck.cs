@@ -92,7 +92,7 @@ public class SdcPlasticsInputDeck : SdcInputDeck
 }
 
 ///<summary>
-/// Represents a strong relationship to an SdcPlasticsInputDeckStructs class instance.
+/// Represents a strong relationship to an SdcPlasticsInputDeck class instance.
 ///</summary>
 public class SdcPlasticsInputDeckRef : SdcInputDeckRef
 {

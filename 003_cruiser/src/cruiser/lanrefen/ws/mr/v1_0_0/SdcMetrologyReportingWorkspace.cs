@@ -50,7 +50,7 @@ public class SdcMetrologyReportingWorkspace : cruiser.lanrefen.ws.v1_0_0.SdcWork
 }
 
 ///<summary>
-/// Represents a strong relationship to an SdcMetrologyReportingWorkspaceStructs class instance.
+/// Represents a strong relationship to an SdcMetrologyReportingWorkspace class instance.
 ///</summary>
 public class SdcMetrologyReportingWorkspaceRef : cruiser.lanrefen.ws.v1_0_0.SdcWorkspaceRef
 {

@@ -69,7 +69,7 @@ public class SdcAlert : cruiser.generated.SdcBase
 }
 
 ///<summary>
-/// Represents a strong relationship to an SdcAlertStructs class instance.
+/// Represents a strong relationship to an SdcAlert class instance.
 ///</summary>
 public class SdcAlertRef : cruiser.generated.SdcRef
 {
@@ -181,7 +181,7 @@ public class SdcNCR : cruiser.generated.SdcBase
 }
 
 ///<summary>
-/// Represents a strong relationship to an SdcNCRStructs class instance.
+/// Represents a strong relationship to an SdcNCR class instance.
 ///</summary>
 public class SdcNCRRef : cruiser.generated.SdcRef
 {

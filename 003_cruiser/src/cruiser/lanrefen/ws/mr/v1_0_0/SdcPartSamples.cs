@@ -45,7 +45,7 @@ public class SdcPartSamples : cruiser.lanrefen.prd.v1_0_0.SdcBusinessEntity
 }
 
 ///<summary>
-/// Represents a strong relationship to an SdcPartSamplesStructs class instance.
+/// Represents a strong relationship to an SdcPartSamples class instance.
 ///</summary>
 public class SdcPartSamplesRef : cruiser.lanrefen.prd.v1_0_0.SdcBusinessEntityRef
 {
@@ -156,7 +156,7 @@ public class SdcSample : cruiser.generated.SdcBase
 }
 
 ///<summary>
-/// Represents a strong relationship to an SdcSampleStructs class instance.
+/// Represents a strong relationship to an SdcSample class instance.
 ///</summary>
 public class SdcSampleRef : cruiser.generated.SdcRef
 {

@@ -51,7 +51,7 @@ public class SdcQualityWorkspace : cruiser.lanrefen.ws.v1_0_0.SdcWorkspace
 }
 
 ///<summary>
-/// Represents a strong relationship to an SdcQualityWorkspaceStructs class instance.
+/// Represents a strong relationship to an SdcQualityWorkspace class instance.
 ///</summary>
 public class SdcQualityWorkspaceRef : cruiser.lanrefen.ws.v1_0_0.SdcWorkspaceRef
 {

@@ -51,7 +51,7 @@ public class SdcReinforcedPlasticsWorkspace : cruiser.lanrefen.ws.v1_0_0.SdcWork
 }
 
 ///<summary>
-/// Represents a strong relationship to an SdcReinforcedPlasticsWorkspaceStructs class instance.
+/// Represents a strong relationship to an SdcReinforcedPlasticsWorkspace class instance.
 ///</summary>
 public class SdcReinforcedPlasticsWorkspaceRef : cruiser.lanrefen.ws.v1_0_0.SdcWorkspaceRef
 {
