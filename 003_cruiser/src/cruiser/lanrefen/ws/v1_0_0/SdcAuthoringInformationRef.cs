@@ -40,8 +40,7 @@ namespace cruiser.lanrefen.ws.v1_0_0
 		{
 			try
 			{
-				var thing = await DerefAsync();
-				return thing != null;
+				return await DerefAsync() != null;
 			}
 			catch (DereferencerNotConfiguredException<SdcAuthoringInformationRef>)
 			{
