@@ -42,8 +42,7 @@ namespace JsonConverterFromStream
         {
             try
             {
-                var analysisDoc = Internal.Schema.V1009.JsonConvert.DeserializeObject<AnalysisDocument>(analysisStream);
-                return analysisDoc;
+                return Internal.Schema.V1009.JsonConvert.DeserializeObject<AnalysisDocument>(analysisStream);
             }
             catch (Exception)
             {
