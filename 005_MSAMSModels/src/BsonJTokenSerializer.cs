@@ -23,8 +23,7 @@ namespace MSAMS.Models
         /// </summary>
         public override JToken Deserialize(BsonDeserializationContext context, BsonDeserializationArgs args)
         {
-            var bt = context.Reader.CurrentBsonType;
-            switch (bt)
+            switch (context.Reader.CurrentBsonType)
             {
                 case BsonType.Array:
                     return ReadJArray(context, args);
@@ -273,7 +272,7 @@ namespace MSAMS.Models
             var interfaceType = classMap.MemberType.GenericTypeArguments[0];
             // Every public type in the interface's assembly that directly lists the interface is
             // registered, abstract types included.
-            foreach (var classType in interfaceType.Assembly.GetExportedTypes().Where(f => f.GetInterfaces().Any(g => g == interfaceType)))
+            foreach (var classType in interfaceType.Assembly.GetExportedTypes().Where(assemblyType => assemblyType.GetInterfaces().Any(implementedInterface => implementedInterface == interfaceType)))
             {
                 if (!_mapsInProgress.Contains(classType))
                 {
