@@ -34,10 +34,9 @@ namespace Lantezo.Schema.V1010
         {
             get
             {
-                var result = GetAttribute("AuthoringInformation_1_0_0");
                 // Any attribute stored under this key that is not of this type gives null, not an
                 // exception.
-                return (result is SdcAuthoringInformation) ? result as SdcAuthoringInformation : null;
+                return GetAttribute("AuthoringInformation_1_0_0") as SdcAuthoringInformation;
             }
         }
 
@@ -46,8 +45,7 @@ namespace Lantezo.Schema.V1010
         {
             get
             {
-                var result = GetAttribute("ProductInformation_1_0_0");
-                return (result is SdcProductInformation) ? result as SdcProductInformation : null;
+                return GetAttribute("ProductInformation_1_0_0") as SdcProductInformation;
             }
         }
 

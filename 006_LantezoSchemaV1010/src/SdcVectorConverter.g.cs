@@ -123,42 +123,42 @@ namespace Lantezo.Schema.V1010
                 }
                 case JTokenType.Array:
                 {
-                    var obj = (JArray)token;
+                    var array = (JArray)token;
                         if (objectType == typeof(SdcVector2))
                         {
-                            if(obj.Count != 2) goto default;
+                            if(array.Count != 2) goto default;
                             var result = new SdcVector2();
-                            result.Data[0] = obj[0].Value<double>();
-                            result.Data[1] = obj[1].Value<double>();
+                            result.Data[0] = array[0].Value<double>();
+                            result.Data[1] = array[1].Value<double>();
                             return result;
                         }
                         if (objectType == typeof(SdcVector3))
                         {
-                            if(obj.Count != 3) goto default;
+                            if(array.Count != 3) goto default;
                             var result = new SdcVector3();
-                            result.Data[0] = obj[0].Value<double>();
-                            result.Data[1] = obj[1].Value<double>();
-                            result.Data[2] = obj[2].Value<double>();
+                            result.Data[0] = array[0].Value<double>();
+                            result.Data[1] = array[1].Value<double>();
+                            result.Data[2] = array[2].Value<double>();
                             return result;
                         }
                         if (objectType == typeof(SdcVector4))
                         {
-                            if(obj.Count != 4) goto default;
+                            if(array.Count != 4) goto default;
                             var result = new SdcVector4();
-                            result.Data[0] = obj[0].Value<double>();
-                            result.Data[1] = obj[1].Value<double>();
-                            result.Data[2] = obj[2].Value<double>();
-                            result.Data[3] = obj[3].Value<double>();
+                            result.Data[0] = array[0].Value<double>();
+                            result.Data[1] = array[1].Value<double>();
+                            result.Data[2] = array[2].Value<double>();
+                            result.Data[3] = array[3].Value<double>();
                             return result;
                         }
                         if (objectType == typeof(SdcQuaternion))
                         {
-                            if(obj.Count != 4) goto default;
+                            if(array.Count != 4) goto default;
                             var result = new SdcQuaternion();
-                            result.Xyzw[0] = obj[0].Value<double>();
-                            result.Xyzw[1] = obj[1].Value<double>();
-                            result.Xyzw[2] = obj[2].Value<double>();
-                            result.Xyzw[3] = obj[3].Value<double>();
+                            result.Xyzw[0] = array[0].Value<double>();
+                            result.Xyzw[1] = array[1].Value<double>();
+                            result.Xyzw[2] = array[2].Value<double>();
+                            result.Xyzw[3] = array[3].Value<double>();
                             return result;
                         }
                         goto default;

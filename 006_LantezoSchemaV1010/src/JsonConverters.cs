@@ -81,11 +81,11 @@ namespace Lantezo.Schema.V1010
                 item.Remove(_containedPropertyName);
 
                 // Move all the properties in the contained object to the outer object structure
-                foreach (var t in children.Properties())
+                foreach (var childProperty in children.Properties())
                 {
                     // Adding a child whose name already exists on the outer object throws.
                     // Contained and container property names must not overlap.
-                    item.Add(t);
+                    item.Add(childProperty);
                 }
             }
 
@@ -131,23 +131,23 @@ namespace Lantezo.Schema.V1010
                 var value = JToken.ReadFrom(reader);
         
                 // Find any matching property
-                var contained_property = containedProperties.FirstOrDefault(property => property.Name == propertyName);
+                var matchingContainedProperty = containedProperties.FirstOrDefault(property => property.Name == propertyName);
                 
                 // Check contained property first
-                if (contained_property == null)
+                if (matchingContainedProperty == null)
                 {
                     // Keys are matched by exact C# property name, so a JsonProperty rename is not
                     // honored here. Values are converted to the property's type.
-                    var container_property = containerProperties.FirstOrDefault(property => property.Name == propertyName);
+                    var matchingContainerProperty = containerProperties.FirstOrDefault(property => property.Name == propertyName);
 
                     // Check outer property for unknowns
-                    if (container_property == null)
+                    if (matchingContainerProperty == null)
                         Console.WriteLine("Ignoring property " + propertyName);
                     else                            
-                        container_property.SetValue(container, value.ToObject(container_property.PropertyType, serializer));
+                        matchingContainerProperty.SetValue(container, value.ToObject(matchingContainerProperty.PropertyType, serializer));
                 }
                 else
-                    contained_property.SetValue(contained, value.ToObject(contained_property.PropertyType, serializer));
+                    matchingContainedProperty.SetValue(contained, value.ToObject(matchingContainedProperty.PropertyType, serializer));
 
                 // Move past the value to the next property name or the closing '}'
                 reader.Read();
@@ -190,9 +190,7 @@ namespace Lantezo.Schema.V1010
         /// </summary>
         protected override JsonArrayContract CreateArrayContract(Type objectType)
         {
-            var contract = base.CreateArrayContract(objectType);
-
-            return contract;
+            return base.CreateArrayContract(objectType);
         }
 
     }
