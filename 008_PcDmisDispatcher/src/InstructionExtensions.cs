@@ -12,13 +12,9 @@ namespace PcDmisDispatcher
         /// Converts the destination coordinates of a MoveAbsolute instruction from millimeters to inches.
         /// </summary>
         /// <remarks>This method modifies the X, Y, and Z destination coordinates of the provided MoveAbsolute
-
         /// instruction by converting their values from millimeters to inches. Ensure that the MoveAbsolute instruction 
-
         /// is not null before calling this method.</remarks>
-
         /// <param name="moveAbsolute">The MoveAbsolute instruction containing the destination coordinates to be converted.</param>
-
         public static void ToInch(this MoveAbsolute moveAbsolute)
         {
             // 25.4 mm is exactly one inch, so 254 mm becomes 10 in. The division is not
